@@ -1,0 +1,13 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Support.Annotation
+{
+    /// <summary>
+    /// Denotes that the annotated element should be a layout resource.
+    /// </summary>
+	[AnnotationAttribute("android.support.annotation.LayoutRes")]
+    public class LayoutResAttribute: Attribute
+    {
+    }
+}

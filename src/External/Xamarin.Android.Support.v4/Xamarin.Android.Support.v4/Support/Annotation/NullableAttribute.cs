@@ -1,0 +1,13 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Support.Annotation
+{
+    /// <summary>
+    /// Denotes that the annotated element can be null.
+    /// </summary>
+	[AnnotationAttribute("android.support.annotation.Nullable")]
+    public class NullableAttribute: Attribute
+    {
+    }
+}
