@@ -8,7 +8,7 @@ namespace Android.Support.Annotation
     /// Denotes that the annotated element should be an int or long constant from
     /// the given set.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.IntDef")]
+	[Annotation("android.support.annotation.IntDef")]
     public class IntDefAttribute: Attribute
     {
         bool flag;

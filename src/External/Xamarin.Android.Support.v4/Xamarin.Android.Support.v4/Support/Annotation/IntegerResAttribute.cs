@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should be an int resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.IntegerRes")]
+	[Annotation("android.support.annotation.IntegerRes")]
     public class IntegerResAttribute: Attribute
     {
     }

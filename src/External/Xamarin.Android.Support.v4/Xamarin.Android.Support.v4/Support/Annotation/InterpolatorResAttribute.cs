@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should be an interpolator resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.InterpolatorRes")]
+	[Annotation("android.support.annotation.InterpolatorRes")]
     public class InterpolatorResAttribute: Attribute
     {
     }

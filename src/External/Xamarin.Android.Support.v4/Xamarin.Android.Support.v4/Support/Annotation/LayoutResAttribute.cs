@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should be a layout resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.LayoutRes")]
+	[Annotation("android.support.annotation.LayoutRes")]
     public class LayoutResAttribute: Attribute
     {
     }

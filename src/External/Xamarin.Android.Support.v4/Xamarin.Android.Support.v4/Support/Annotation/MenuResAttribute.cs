@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should be a menu resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.MenuRes")]
+	[Annotation("android.support.annotation.MenuRes")]
     public class MenuResAttribute: Attribute
     {
     }

@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should not be null.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.NonNull")]
+	[Annotation("android.support.annotation.NonNull")]
     public class NonNullAttribute: Attribute
     {
     }

@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element can be null.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.Nullable")]
+	[Annotation("android.support.annotation.Nullable")]
     public class NullableAttribute: Attribute
     {
     }

@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should be a plurals resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.PluralsRes")]
+	[Annotation("android.support.annotation.PluralsRes")]
     public class PluralsResAttribute: Attribute
     {
     }

@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should be a raw resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.RawRes")]
+	[Annotation("android.support.annotation.RawRes")]
     public class RawResAttribute: Attribute
     {
     }

@@ -8,7 +8,7 @@ namespace Android.Support.Annotation
     /// Denotes that the annotated String element should be a String constant from
     /// the given set.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.StringDef")]
+	[Annotation("android.support.annotation.StringDef")]
     public class StringDefAttribute: Attribute
     {
         string[] values;

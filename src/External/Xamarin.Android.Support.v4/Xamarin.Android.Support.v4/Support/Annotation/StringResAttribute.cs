@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should be a String resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.StringRes")]
+	[Annotation("android.support.annotation.StringRes")]
     public class StringResAttribute: Attribute
     {
     }

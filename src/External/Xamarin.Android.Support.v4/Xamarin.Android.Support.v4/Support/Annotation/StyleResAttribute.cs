@@ -6,7 +6,7 @@ namespace Android.Support.Annotation
     /// <summary>
     /// Denotes that the annotated element should be a style resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.StyleRes")]
+	[Annotation("android.support.annotation.StyleRes")]
     public class StyleResAttribute: Attribute
     {
     }

@@ -7,7 +7,7 @@ namespace Android.Support.Annotation
     /// Denotes that the annotated element should be a
     /// <code>R.styleable</code> resource.
     /// </summary>
-	[AnnotationAttribute("android.support.annotation.StyleableRes")]
+	[Annotation("android.support.annotation.StyleableRes")]
     public class StyleableResAttribute: Attribute
     {
     }
